@@ -1,0 +1,11 @@
+public enum NetworkType
+{
+	Facebook,
+	AppLovin,
+	UnityAd,
+	ChartBoost,
+	Ironsorce,
+	Orgy,
+	Airpush,
+	StartaApp
+}
